@@ -11,16 +11,51 @@ namespace UnityEngine
         public Transform transform { get; } = new Transform();
     }
 
-    /// <summary>A plain unrotated transform: its axes are the world's.</summary>
+    /// <summary>A transform whose axes turn with its rotation; unrotated, they are the world's.</summary>
     public class Transform
     {
         public Vector3 position;
-        public Vector3 right => new Vector3(1f, 0f, 0f);
-        public Vector3 forward => new Vector3(0f, 0f, 1f);
+        public Quaternion rotation = Quaternion.identity;
+        public Vector3 right => rotation * new Vector3(1f, 0f, 0f);
+        public Vector3 forward => rotation * new Vector3(0f, 0f, 1f);
 
-        public void Translate(Vector3 translation)
+        /// <summary>Moves by translation, read along this transform's own axes unless relativeTo is World.</summary>
+        public void Translate(Vector3 translation, Space relativeTo = Space.Self)
         {
-            position = position + translation;
+            position = position + (relativeTo == Space.World ? translation : rotation * translation);
+        }
+    }
+
+    public enum Space { World, Self }
+
+    public struct Quaternion
+    {
+        public float x, y, z, w;
+
+        public Quaternion(float x, float y, float z, float w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+
+        public static Quaternion identity => new Quaternion(0f, 0f, 0f, 1f);
+
+        /// <summary>A turn of angle degrees about axis.</summary>
+        public static Quaternion AngleAxis(float angle, Vector3 axis)
+        {
+            float half = angle * MathF.PI / 360f;
+            Vector3 v = axis.normalized * MathF.Sin(half);
+            return new Quaternion(v.x, v.y, v.z, MathF.Cos(half));
+        }
+
+        /// <summary>point turned by rotation.</summary>
+        public static Vector3 operator *(Quaternion rotation, Vector3 point)
+        {
+            var axis = new Vector3(rotation.x, rotation.y, rotation.z);
+            Vector3 twice = Vector3.Cross(axis, point) * 2f;
+            return point + twice * rotation.w + Vector3.Cross(axis, twice);
         }
     }
 
@@ -45,6 +80,8 @@ namespace UnityEngine
             }
         }
 
+        public static Vector3 Cross(Vector3 a, Vector3 b) =>
+            new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
     }

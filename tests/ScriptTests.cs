@@ -25,15 +25,17 @@ public class ScriptTests
     }
 
     [Theory]
-    [InlineData(0.3f, 0.4f, 0.024f, 0.032f)]
-    [InlineData(0f, 0f, 0f, 0f)]
-    public void UpdateMovesAtMoveSpeedAlongTheStick(float horizontal, float vertical, float x, float z)
+    [InlineData(0.3f, 0.4f, 0f, 0.024f, 0.032f)]
+    [InlineData(0.3f, 0.4f, 90f, 0.032f, -0.024f)]
+    [InlineData(0f, 0f, 0f, 0f, 0f)]
+    public void UpdateMovesAtMoveSpeedAlongTheStick(float horizontal, float vertical, float yaw, float x, float z)
     {
         var player = new PlayerExample
         {
             moveSpeed = 2f,
             joystick = new Joystick { Horizontal = horizontal, Vertical = vertical },
         };
+        player.transform.rotation = Quaternion.AngleAxis(yaw, new Vector3(0f, 1f, 0f));
         Time.deltaTime = 0.02f;
 
         typeof(PlayerExample).GetMethod("Update", EngineCalled)!.Invoke(player, null);
